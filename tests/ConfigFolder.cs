@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+// The tests change the process-wide current directory, so they must not run in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace HelloWorld.Tests
+{
+    /// <summary>
+    /// Runs each test in a fresh temp folder holding a copy of the shipped src files, made the
+    /// current directory, so the repo's own config is never changed.
+    /// </summary>
+    public abstract class ConfigFolder : IDisposable
+    {
+        readonly string home = Environment.CurrentDirectory;
+        readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        protected readonly string ConfigPath;
+
+        protected ConfigFolder()
+        {
+            string src = Path.Combine(folder, "src");
+            Directory.CreateDirectory(src);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "src")))
+            {
+                File.Copy(file, Path.Combine(src, Path.GetFileName(file)));
+            }
+            ConfigPath = Path.Combine(src, "config.py");
+            Environment.CurrentDirectory = folder;
+        }
+
+        protected static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = home;
+            Directory.Delete(folder, true);
+        }
+    }
+}
