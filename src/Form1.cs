@@ -40,8 +40,8 @@ namespace HelloWorld
             //finding the observatory code
             int index1 = config.IndexOf("obs_code") + 12;
             // The offset 12 is the length of "obs_code = '", so the three characters taken are the
-            // code inside the quotes.
-            string obs1 = config.Substring(index1, 3);
+            // code inside the quotes; for an empty code the closing quote is stripped.
+            string obs1 = config.Substring(index1, 3).Trim().Replace("'", "");
             obsCode.Text = obs1;
             //finding the ephemeris interval
             int index2 = config.IndexOf("ephem") + 17;
