@@ -35,6 +35,21 @@ namespace HelloWorld.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>The values of the shipped src/config.py and src/config_backup.py.</summary>
+        protected static void AssertShowsShippedValues(Form form)
+        {
+            Assert.Equal("G96", Find<TextBox>(form, "obsCode").Text);
+            Assert.True(Find<RadioButton>(form, "radio60").Checked);
+            Assert.Equal("20", Find<TextBox>(form, "maxMag").Text);
+            Assert.Equal("25", Find<TextBox>(form, "minAlt").Text);
+            Assert.Equal("2130", Find<TextBox>(form, "obsStart").Text);
+            Assert.Equal("10", Find<TextBox>(form, "pause").Text);
+            Assert.Equal("100", Find<TextBox>(form, "minSpeed").Text);
+            Assert.True(Find<RadioButton>(form, "firefoxBtn").Checked);
+            Assert.True(Find<RadioButton>(form, "scriptYes").Checked);
+            Assert.True(Find<RadioButton>(form, "excludedNo").Checked);
+        }
+
         public void Dispose()
         {
             Environment.CurrentDirectory = home;

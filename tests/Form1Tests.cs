@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,16 +11,7 @@ namespace HelloWorld.Tests
         {
             using (var form = new Form1())
             {
-                Assert.Equal("G96", Find<TextBox>(form, "obsCode").Text);
-                Assert.True(Find<RadioButton>(form, "radio60").Checked);
-                Assert.Equal("20", Find<TextBox>(form, "maxMag").Text);
-                Assert.Equal("25", Find<TextBox>(form, "minAlt").Text);
-                Assert.Equal("2130", Find<TextBox>(form, "obsStart").Text);
-                Assert.Equal("10", Find<TextBox>(form, "pause").Text);
-                Assert.Equal("100", Find<TextBox>(form, "minSpeed").Text);
-                Assert.True(Find<RadioButton>(form, "firefoxBtn").Checked);
-                Assert.True(Find<RadioButton>(form, "scriptYes").Checked);
-                Assert.True(Find<RadioButton>(form, "excludedNo").Checked);
+                AssertShowsShippedValues(form);
             }
         }
 
@@ -35,6 +27,21 @@ namespace HelloWorld.Tests
             Application.Run(form);
             fallback.Dispose();
             Assert.False(timedOut);
+        }
+
+        [Fact]
+        public void ResetShowsTheBackupAndLeavesTheConfigAlone()
+        {
+            string changed = "obs_code = 'I41'\nephem_interval = 1 \nmax_mag = 18\nmin_alt = 30\nobs_start = ''    \n"
+                + "obs_interval = 5\nmin_speed = 50\nbrowser = 'Edge'   \nopen_script = False\nopen_excluded = True \n";
+            File.WriteAllText(ConfigPath, changed);
+            using (var form = new Form1())
+            {
+                form.Show();
+                Find<Button>(form, "button1").PerformClick();
+                AssertShowsShippedValues(form);
+            }
+            Assert.Equal(changed, File.ReadAllText(ConfigPath));
         }
 
         [Fact]

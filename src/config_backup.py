@@ -1,0 +1,10 @@
+obs_code = 'G96'
+ephem_interval = 60
+max_mag = 20
+min_alt = 25
+obs_start = '2130'    
+obs_interval = 10
+min_speed = 100
+browser = 'Firefox'
+open_script = True 
+open_excluded = False
