@@ -35,6 +35,14 @@ namespace HelloWorld.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>A shown form: on a hidden one PerformClick does nothing and Visible reads false.</summary>
+        protected static Form1 ShownForm()
+        {
+            var form = new Form1();
+            form.Show();
+            return form;
+        }
+
         /// <summary>The values of the shipped src/config.py and src/config_backup.py.</summary>
         protected static void AssertShowsShippedValues(Form form)
         {

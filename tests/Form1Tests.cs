@@ -35,9 +35,8 @@ namespace HelloWorld.Tests
             string changed = "obs_code = 'I41'\nephem_interval = 1 \nmax_mag = 18\nmin_alt = 30\nobs_start = ''    \n"
                 + "obs_interval = 5\nmin_speed = 50\nbrowser = 'Edge'   \nopen_script = False\nopen_excluded = True \n";
             File.WriteAllText(ConfigPath, changed);
-            using (var form = new Form1())
+            using (var form = ShownForm())
             {
-                form.Show();
                 Find<Button>(form, "button1").PerformClick();
                 AssertShowsShippedValues(form);
             }

@@ -7,13 +7,6 @@ namespace HelloWorld.Tests
     // The Save handler writes config.py before its first await, so no test waits.
     public class SaveTests : ConfigFolder
     {
-        static Form1 ShownForm()
-        {
-            var form = new Form1();
-            form.Show();
-            return form;
-        }
-
         [Fact]
         public void SaveWritesTheWindowBackAndANewFormShowsIt()
         {
