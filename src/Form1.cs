@@ -56,13 +56,13 @@ namespace HelloWorld
             if (eph == "1") { radio1.Checked = true; }
             //finding the max object magnitude
             int indexMag = config.IndexOf("max_mag") + 10;
-            // The offset 10 is the length of "max_mag = "; up to three characters are kept after
-            // trimming.
-            string mag = config.Substring(indexMag, 3).Trim();
+            // The offset 10 is the length of "max_mag = "; the value runs to the end of its line,
+            // so a value of any width is read whole, and trimming drops padding and a '\r'.
+            string mag = config.Substring(indexMag, config.IndexOf('\n', indexMag) - indexMag).Trim();
             maxMag.Text = mag;
             //finding the min object altitude
             int indexAlt = config.IndexOf("min_alt") + 10;
-            string alt = config.Substring(indexAlt, 3).Trim();
+            string alt = config.Substring(indexAlt, config.IndexOf('\n', indexAlt) - indexAlt).Trim();
             minAlt.Text = alt;
             //finding the start time
             int indexObsStart = config.IndexOf("obs_start") + 12;
@@ -80,13 +80,13 @@ namespace HelloWorld
             }
             //finding the pause duration
             int indexPause = config.IndexOf("obs_interval") + 15;
-            // The offset 15 is the length of "obs_interval = "; two characters are read.
-            string pauseDur = config.Substring(indexPause, 2).Trim();
+            // The offset 15 is the length of "obs_interval = "; the rest of the line is read.
+            string pauseDur = config.Substring(indexPause, config.IndexOf('\n', indexPause) - indexPause).Trim();
             pause.Text = pauseDur;
             //finding the minimum fast asteroid speed
             int indexSpeed = config.IndexOf("min_speed") + 12;
-            // The offset 12 is the length of "min_speed = "; three characters are read.
-            string speed = config.Substring(indexSpeed, 3).Trim();
+            // The offset 12 is the length of "min_speed = "; the rest of the line is read.
+            string speed = config.Substring(indexSpeed, config.IndexOf('\n', indexSpeed) - indexSpeed).Trim();
             minSpeed.Text = speed;
             //finding the browser
             int indexBrowser = config.IndexOf("browser") + 11;
@@ -190,30 +190,32 @@ namespace HelloWorld
                 }
                 //find index of the object magnitude
                 int indexMag = config.IndexOf("max_mag");
-                // The span of 12 is "max_mag = " plus two value characters.
-                string mag = config.Substring(indexMag, 12);
+                // The span runs to the end of the line, so it holds the whole old value but not the
+                // line break, whatever the width of the old and new values.
+                string mag = config.Substring(indexMag, config.IndexOf('\n', indexMag) - indexMag).Trim();
                 config = config.Replace(mag, "max_mag = " + maxMag.Text);
                 //find index of the altitude
                 int indexAlt = config.IndexOf("min_alt");
-                string alt = config.Substring(indexAlt, 12);
+                string alt = config.Substring(indexAlt, config.IndexOf('\n', indexAlt) - indexAlt).Trim();
                 config = config.Replace(alt, "min_alt = " + minAlt.Text);
                 //find index of the observation start 
                 int indexObsStart = config.IndexOf("obs_start");
-                // The span of 18 is "obs_start = " plus a quoted four-digit time.
-                string obsStartVal = config.Substring(indexObsStart, 18).Trim();
+                // The span runs to the end of the line: "obs_start = " plus a quoted four-digit or
+                // empty time, trimmed of its padding.
+                string obsStartVal = config.Substring(indexObsStart, config.IndexOf('\n', indexObsStart) - indexObsStart).Trim();
                 //Saving the edits
                 config = config.Replace(obsStartVal, "obs_start = '" + obsStart.Text + "'");
                 Console.WriteLine(obsStartVal, obsStart.Text);
                 /* find index of the observation interval */
                 int indexPause = config.IndexOf("obs_interval");
-                // The span of 17 is "obs_interval = " plus two characters.
-                string pauseDur = config.Substring(indexPause, 17).Trim();
+                // The span runs to the end of the line, as for the magnitude.
+                string pauseDur = config.Substring(indexPause, config.IndexOf('\n', indexPause) - indexPause).Trim();
                 //edit the result before saving
                 config = config.Replace(pauseDur, "obs_interval = " + pause.Text);
                 //finding the minimum fast asteroid speed
                 int indexSpeed = config.IndexOf("min_speed");
-                // The span of 15 is "min_speed = " plus three characters.
-                string speed = config.Substring(indexSpeed, 15).Trim();
+                // The span runs to the end of the line, as for the magnitude.
+                string speed = config.Substring(indexSpeed, config.IndexOf('\n', indexSpeed) - indexSpeed).Trim();
                 //edit the result before saving
                 config = config.Replace(speed, "min_speed = " + minSpeed.Text);
                 //finding the index of the browser

@@ -38,23 +38,34 @@ namespace HelloWorld.Tests
         }
 
         [Fact]
-        public void EmptyCodeAndStartSurviveASecondSave()
+        public void ValuesOfOtherWidthsSurviveASecondSave()
         {
+            // A start line without the trailing spaces that pad it to its old width.
+            File.WriteAllText(ConfigPath, File.ReadAllText(ConfigPath).Replace("'2130'    ", "'2130'"));
             using (var form = ShownForm())
             {
                 Find<TextBox>(form, "obsCode").Text = "";
                 Find<TextBox>(form, "obsStart").Text = "";
+                Find<TextBox>(form, "maxMag").Text = "5";
+                Find<TextBox>(form, "minAlt").Text = "100";
+                Find<TextBox>(form, "pause").Text = "120";
+                Find<TextBox>(form, "minSpeed").Text = "5";
                 Find<Button>(form, "saveBtn").PerformClick();
             }
             using (var form = ShownForm())
             {
                 Find<Button>(form, "saveBtn").PerformClick();
+                Assert.True(Find<Label>(form, "saved").Visible);
                 Assert.Equal("", Find<TextBox>(form, "obsCode").Text);
                 Assert.Equal("", Find<TextBox>(form, "obsStart").Text);
+                Assert.Equal("5", Find<TextBox>(form, "maxMag").Text);
+                Assert.Equal("100", Find<TextBox>(form, "minAlt").Text);
+                Assert.Equal("120", Find<TextBox>(form, "pause").Text);
+                Assert.Equal("5", Find<TextBox>(form, "minSpeed").Text);
             }
-            string[] lines = File.ReadAllLines(ConfigPath);
-            Assert.Equal("obs_code = ''   ", lines[0]);
-            Assert.Equal("obs_start = ''    ", lines[4]);
+            Assert.Equal(new[] { "obs_code = ''   ", "ephem_interval = 60", "max_mag = 5", "min_alt = 100",
+                "obs_start = ''", "obs_interval = 120", "min_speed = 5", "browser = 'Firefox'",
+                "open_script = True ", "open_excluded = False" }, File.ReadAllLines(ConfigPath));
         }
 
         [Fact]
