@@ -202,7 +202,7 @@ namespace HelloWorld
             this.maxMag.Name = "maxMag";
             this.maxMag.Size = new System.Drawing.Size(100, 20);
             this.maxMag.TabIndex = 14;
-            this.maxMag.TextChanged += new System.EventHandler(this.magMag_TextChanged);
+            this.maxMag.TextChanged += new System.EventHandler(this.maxMag_TextChanged);
             // 
             // minAlt
             // 

@@ -311,7 +311,7 @@ namespace HelloWorld
         /*
          * Only allows numbers & no other characters for the max magnitude.
          */
-        private void magMag_TextChanged(object sender, EventArgs e)
+        private void maxMag_TextChanged(object sender, EventArgs e)
         {
             long n = 0;
             // Any edit that leaves text not parsing as a long, such as a lone minus sign, empties
