@@ -38,17 +38,17 @@ namespace HelloWorld
             //reading the supplied config file
             string config = File.ReadAllText(path);
             //finding the observatory code
-            int index1 = config.IndexOf("obs_code") + 12;
+            int indexCode = config.IndexOf("obs_code") + 12;
             // The offset 12 is the length of "obs_code = '", so the three characters taken are the
             // code inside the quotes; for an empty code the closing quote is stripped.
-            string obs1 = config.Substring(index1, 3).Trim().Replace("'", "");
-            obsCode.Text = obs1;
+            string code = config.Substring(indexCode, 3).Trim().Replace("'", "");
+            obsCode.Text = code;
             //finding the ephemeris interval
-            int index2 = config.IndexOf("ephem") + 17;
+            int indexEph = config.IndexOf("ephem") + 17;
             // The offset 17 is the length of "ephem_interval = "; two characters are taken and
             // trimmed, so "1 " becomes "1". A value matching none of the four leaves the panel's
             // selection as it was.
-            string eph = config.Substring(index2, 2).Trim();
+            string eph = config.Substring(indexEph, 2).Trim();
             //filling the ephemeris radio buttons based on the config
             if (eph == "60") { radio60.Checked = true; }
             if (eph == "30") { radio30.Checked = true; }
@@ -149,27 +149,27 @@ namespace HelloWorld
                 //read in the supplied config file
                 string config = File.ReadAllText("src\\config.py");
                 //find index of the observatory code
-                int index1 = config.IndexOf("obs_code");
+                int indexCode = config.IndexOf("obs_code");
                 // The span of 16 is 12 for "obs_code = '", 3 for the code and 1 for the closing
                 // quote. Replace swaps every occurrence of this exact text in the file.
-                string obs1 = config.Substring(index1, 16);
+                string code = config.Substring(indexCode, 16);
                 //Save
                 if (obsCode.Text.Length == 3)
                 {
-                    config = config.Replace(obs1, "obs_code = '" + obsCode.Text + "'");
+                    config = config.Replace(code, "obs_code = '" + obsCode.Text + "'");
                 }
                 else
                 {
                     // Padded with spaces to 16 characters so the next save's fixed-width span
                     // still covers the same slot.
-                    config = config.Replace(obs1, "obs_code = ''   ");
+                    config = config.Replace(code, "obs_code = ''   ");
                 }
                    
                 //find index of the ephemeris interval
-                int index2 = config.IndexOf("ephem");
+                int indexEph = config.IndexOf("ephem");
                 // The span of 19 is "ephem_interval = 60"; the value 1 is padded with a space to
                 // keep that width.
-                string eph = config.Substring(index2, 19);
+                string eph = config.Substring(indexEph, 19);
                 //these edit the string data based on the radio buttons;
                 //thus it is being saved
                 if (radio60.Checked)
