@@ -58,11 +58,11 @@ namespace HelloWorld
             int indexMag = config.IndexOf("max_mag") + 10;
             // The offset 10 is the length of "max_mag = "; the value runs to the end of its line,
             // so a value of any width is read whole, and trimming drops padding and a '\r'.
-            string mag = config.Substring(indexMag, config.IndexOf('\n', indexMag) - indexMag).Trim();
+            string mag = restOfLine(config, indexMag);
             maxMag.Text = mag;
             //finding the min object altitude
             int indexAlt = config.IndexOf("min_alt") + 10;
-            string alt = config.Substring(indexAlt, config.IndexOf('\n', indexAlt) - indexAlt).Trim();
+            string alt = restOfLine(config, indexAlt);
             minAlt.Text = alt;
             //finding the start time
             int indexObsStart = config.IndexOf("obs_start") + 12;
@@ -81,12 +81,12 @@ namespace HelloWorld
             //finding the pause duration
             int indexPause = config.IndexOf("obs_interval") + 15;
             // The offset 15 is the length of "obs_interval = "; the rest of the line is read.
-            string pauseDur = config.Substring(indexPause, config.IndexOf('\n', indexPause) - indexPause).Trim();
+            string pauseDur = restOfLine(config, indexPause);
             pause.Text = pauseDur;
             //finding the minimum fast asteroid speed
             int indexSpeed = config.IndexOf("min_speed") + 12;
             // The offset 12 is the length of "min_speed = "; the rest of the line is read.
-            string speed = config.Substring(indexSpeed, config.IndexOf('\n', indexSpeed) - indexSpeed).Trim();
+            string speed = restOfLine(config, indexSpeed);
             minSpeed.Text = speed;
             //finding the browser
             int indexBrowser = config.IndexOf("browser") + 11;
@@ -127,6 +127,13 @@ namespace HelloWorld
             {
                 excludedNo.Checked = true;
             }
+        }
+        /*
+         * the text from index to the end of its line, trimmed of padding and a '\r'
+         */
+        private static string restOfLine(string config, int index)
+        {
+            return config.Substring(index, config.IndexOf('\n', index) - index).Trim();
         }
         /*
          * reset the data to the default original values
@@ -192,30 +199,30 @@ namespace HelloWorld
                 int indexMag = config.IndexOf("max_mag");
                 // The span runs to the end of the line, so it holds the whole old value but not the
                 // line break, whatever the width of the old and new values.
-                string mag = config.Substring(indexMag, config.IndexOf('\n', indexMag) - indexMag).Trim();
+                string mag = restOfLine(config, indexMag);
                 config = config.Replace(mag, "max_mag = " + maxMag.Text);
                 //find index of the altitude
                 int indexAlt = config.IndexOf("min_alt");
-                string alt = config.Substring(indexAlt, config.IndexOf('\n', indexAlt) - indexAlt).Trim();
+                string alt = restOfLine(config, indexAlt);
                 config = config.Replace(alt, "min_alt = " + minAlt.Text);
                 //find index of the observation start 
                 int indexObsStart = config.IndexOf("obs_start");
                 // The span runs to the end of the line: "obs_start = " plus a quoted four-digit or
                 // empty time, trimmed of its padding.
-                string obsStartVal = config.Substring(indexObsStart, config.IndexOf('\n', indexObsStart) - indexObsStart).Trim();
+                string obsStartVal = restOfLine(config, indexObsStart);
                 //Saving the edits
                 config = config.Replace(obsStartVal, "obs_start = '" + obsStart.Text + "'");
                 Console.WriteLine(obsStartVal, obsStart.Text);
                 /* find index of the observation interval */
                 int indexPause = config.IndexOf("obs_interval");
                 // The span runs to the end of the line, as for the magnitude.
-                string pauseDur = config.Substring(indexPause, config.IndexOf('\n', indexPause) - indexPause).Trim();
+                string pauseDur = restOfLine(config, indexPause);
                 //edit the result before saving
                 config = config.Replace(pauseDur, "obs_interval = " + pause.Text);
                 //finding the minimum fast asteroid speed
                 int indexSpeed = config.IndexOf("min_speed");
                 // The span runs to the end of the line, as for the magnitude.
-                string speed = config.Substring(indexSpeed, config.IndexOf('\n', indexSpeed) - indexSpeed).Trim();
+                string speed = restOfLine(config, indexSpeed);
                 //edit the result before saving
                 config = config.Replace(speed, "min_speed = " + minSpeed.Text);
                 //finding the index of the browser
